@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -68,10 +69,10 @@ namespace RadarSpeedometerBRIBETIX
         private void btn_Scan_Click(object sender, EventArgs e)
         {
             string[] ports = SerialPort.GetPortNames();
-            // Sorts by the number after the first three characters, so COM10 comes after COM9
-            // rather than after COM1. Every port name must have a three-character prefix followed
-            // by an integer, or Convert throws here.
-            Array.Sort(ports, delegate (string a, string b) { return Convert.ToInt32(a.Substring(3)) - Convert.ToInt32(b.Substring(3)); });
+            // Sorts by the number that the name ends with, so COM10 comes after COM9 rather than
+            // after COM1, and /dev/ttyUSB1 after /dev/ttyUSB0. Every port name must end with an
+            // integer, or Convert throws here.
+            Array.Sort(ports, delegate (string a, string b) { return Convert.ToInt32(Regex.Match(a, @"\d+$").Value) - Convert.ToInt32(Regex.Match(b, @"\d+$").Value); });
             List<string> comsList = new List<string>();
             foreach (string port in ports)
             {
@@ -89,9 +90,10 @@ namespace RadarSpeedometerBRIBETIX
                 }
             }
              cb_Ports.StringToItems = string.Join("\r\n",comsList.ToArray());
-            if (ports.Length > 0)
+            if (comsList.Count > 0)
             {
                 cb_Ports.SelectedIndex = 0;
+                btn_Open.Enabled = true;
             }
             else
             {
