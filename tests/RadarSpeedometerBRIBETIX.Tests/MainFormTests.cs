@@ -46,6 +46,7 @@ namespace RadarSpeedometerBRIBETIX.Tests
         {
             Ui.Run(form =>
             {
+                Ui.Open(form);
                 form.Get<TextBox>("txt_RecCmd").Text = "csr05deg";
                 form.Get<TextBox>("txt_SendData").Text = "csr05deg";
                 form.Get<TextBox>("txt_ReceiveData").Text = "csr05deg";

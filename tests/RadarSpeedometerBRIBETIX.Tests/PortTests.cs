@@ -61,6 +61,7 @@ namespace RadarSpeedometerBRIBETIX.Tests
             string[] radar = { "btn_Close", "txt_Cmd", "btn_SendCmd", "gb_RadarParams" };
             Ui.Run(form =>
             {
+                Assert.All(radar, name => Assert.False(form.Get<Control>(name).Enabled));
                 Ui.Open(form);
                 Assert.Equal("/dev/ttyUSB0", Ui.Port(form).PortName);
                 Assert.Equal(9600, Ui.Port(form).BaudRate);
