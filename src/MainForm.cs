@@ -123,8 +123,9 @@ namespace RadarSpeedometerBRIBETIX
                     buf = temp;
                 }
                 // DataReceived runs on a thread-pool thread, so the text boxes are only touched
-                // through Invoke on the UI thread.
-                Invoke(new Action(() =>
+                // on the UI thread. BeginInvoke does not wait for it, because closing the port
+                // waits for this thread and would hang if this thread waited for the UI thread.
+                BeginInvoke(new Action(() =>
                 {
                     // Each chunk replaces the shown text rather than appending to it, so a reply
                     // split across events shows only its last part.
@@ -143,7 +144,7 @@ namespace RadarSpeedometerBRIBETIX
         {
             string port = cb_Ports.Text.Trim();
             int baudRate = Convert.ToInt32(cb_BaudRates.Text.Trim());
-            serialPort = new SerialPort(port, baudRate, Parity.None, 8, StopBits.One);
+            serialPort = new SerialPort(port, baudRate, (Parity)Enum.Parse(typeof(Parity), cb_Paritys.Text.Trim()), Convert.ToInt32(cb_DataBits.Text.Trim()), (StopBits)Enum.Parse(typeof(StopBits), cb_StopBits.Text.Trim()));
             try
             {
                 serialPort.Open();
@@ -262,6 +263,11 @@ namespace RadarSpeedometerBRIBETIX
                     str = string.Format("csr{0}cag", rb_Bothway.Checked ? "03" : rb_Come.Checked ? "01" : "02");
                     break;
                 default:
+                    if (tb == null)
+                    {
+                        txt_SendData.Text = "Error";
+                        return;
+                    }
                     str = tb.Text.Trim();
                     break;
             }
@@ -271,8 +277,9 @@ namespace RadarSpeedometerBRIBETIX
                 serialPort.Write(str);
                 txt_SendData.Text = str;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DSkin.Forms.DSkinMessageBox.Show(ex.Message, "操作提示");
                 return;
             }
         }
@@ -287,8 +294,9 @@ namespace RadarSpeedometerBRIBETIX
             {
                 serialPort.Write(txt_Cmd.Text.Trim());
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DSkin.Forms.DSkinMessageBox.Show(ex.Message, "操作提示");
                 return;
             }
         }

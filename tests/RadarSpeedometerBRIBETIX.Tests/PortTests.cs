@@ -186,10 +186,14 @@ namespace RadarSpeedometerBRIBETIX.Tests
                 form.Get<TextBox>("txt_Cmd").Text = "csr?";
                 form.Press("btn_SendCmd");
                 Ui.WaitFor(() => Ui.Port(form).BytesToRead == 4);
-                // Mono 从不触发 DataReceived：像 Windows 的运行时那样，在程序自己的串口上触发它
+                // Mono 从不触发 DataReceived：像 Windows 的运行时那样，在另一个线程上对程序自己的串口触发它
                 object args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
-                typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null)
-                    .Invoke(Ui.Port(form), new[] { args });
+                System.Threading.Thread events = new System.Threading.Thread(() => typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null)
+                    .Invoke(Ui.Port(form), new[] { args }));
+                events.Start();
+                // Windows 关闭串口时要等这个线程结束：处理程序不能让它等界面线程
+                Assert.True(events.Join(3000), "the receive handler waits for the UI thread");
+                Ui.WaitFor(() => form.Get<TextBox>("txt_ReceiveData").Text != "");
                 Assert.Equal("csr?", form.Get<TextBox>("txt_ReceiveData").Text);
                 Assert.Equal("csr?", form.Get<TextBox>("txt_RecCmd").Text);
             });
